@@ -5,11 +5,11 @@ namespace Kalkulator_6.TKalkulator3
 {
     public class TKalkulator_3
     {
-        private double kh;
-        private double ki;
-        private double kj;
-        private int kk;
-        private string kl;
+        private double argument1;
+        private double argument2;
+        private double rezultat;
+        private int kod_poprawnosci;
+        private string informacja;
         private char operacja;
 
         private const SByte plus = 43;
@@ -21,11 +21,11 @@ namespace Kalkulator_6.TKalkulator3
         {
             get
             {
-                return kh;
+                return argument1;
             }
             set
             {
-                kh = value;
+                argument1 = value;
             }
         }
 
@@ -33,11 +33,11 @@ namespace Kalkulator_6.TKalkulator3
         {
             get
             {
-                return ki;
+                return argument2;
             }
             set
             {
-                ki = value;
+                argument2 = value;
             }
         }
 
@@ -45,11 +45,11 @@ namespace Kalkulator_6.TKalkulator3
         {
             get
             {
-                return kj;
+                return rezultat;
             }
             set
             {
-                kj = value;
+                rezultat = value;
             }
         }
         
@@ -58,11 +58,11 @@ namespace Kalkulator_6.TKalkulator3
         {
             get
             {
-                return kk;
+                return kod_poprawnosci;
             }
             set
             {
-                kk = value;
+                kod_poprawnosci = value;
             }
         }
 
@@ -70,11 +70,11 @@ namespace Kalkulator_6.TKalkulator3
         {
             get
             {
-                return kl;
+                return informacja;
             }
             set
             {
-                kl = value;
+                informacja = value;
             }
         }
 

@@ -12,10 +12,10 @@ namespace Kalkulator_6.TKalkulator3
         private string informacja;
         private char operacja;
 
-        private const SByte plus = 43;
-        private const SByte minus = 45;
-        private const SByte mnoz = 42;
-        private const SByte dziel = 47;
+        private const char plus = '+';
+        private const char minus = '-';
+        private const char mnoz = '*';
+        private const char dziel = '/';
 
         public double arg1
         {
@@ -96,7 +96,7 @@ namespace Kalkulator_6.TKalkulator3
         {
             this.arg1 = 1;
             this.arg2 = 1;
-            this.oper = (char)plus;
+            this.oper = plus;
         }
 
         public TKalkulator_3(double a, double b, [MarshalAs(UnmanagedType.U2)]char c)
@@ -111,7 +111,7 @@ namespace Kalkulator_6.TKalkulator3
             get
             {
                 this.poprawna = 1;
-                switch ((int)this.oper)
+                switch (this.oper)
                 {
                     case mnoz:
                         this.wynik = this.arg1 * this.arg2;

@@ -12,7 +12,7 @@ namespace Kalkulator_6
             {
                 try
                 {
-                    km();
+                    zwolnij_komponenty();
                 }
                 finally
                 {

@@ -60,7 +60,7 @@ namespace Kalkulator_6
             }
         }
 
-        private void km()
+        private void zwolnij_komponenty()
         {
             if (components != null)
             {

@@ -54,7 +54,7 @@ namespace Kalkulator_6
             this.dodajButton.TabStop = true;
             this.dodajButton.Text = "Dodaj";
             this.dodajButton.UseVisualStyleBackColor = true;
-            this.dodajButton.Click += new System.EventHandler(this.dodajButton_CheckedChanged);
+            this.dodajButton.Click += new System.EventHandler(this.dodajButton_Click);
             // 
             // odejmijButton
             // 
@@ -65,7 +65,7 @@ namespace Kalkulator_6
             this.odejmijButton.TabIndex = 1;
             this.odejmijButton.Text = "Odejmij";
             this.odejmijButton.UseVisualStyleBackColor = true;
-            this.odejmijButton.Click += new System.EventHandler(this.odejmijButton_CheckedChanged);
+            this.odejmijButton.Click += new System.EventHandler(this.odejmijButton_Click);
             // 
             // pomnozButton
             // 
@@ -76,7 +76,7 @@ namespace Kalkulator_6
             this.pomnozButton.TabIndex = 2;
             this.pomnozButton.Text = "Pomnoz";
             this.pomnozButton.UseVisualStyleBackColor = true;
-            this.pomnozButton.Click += new System.EventHandler(this.pomnozButton_CheckedChanged);
+            this.pomnozButton.Click += new System.EventHandler(this.pomnozButton_Click);
             // 
             // podzielButton
             // 
@@ -87,7 +87,7 @@ namespace Kalkulator_6
             this.podzielButton.TabIndex = 3;
             this.podzielButton.Text = "Podziel";
             this.podzielButton.UseVisualStyleBackColor = true;
-            this.podzielButton.Click += new System.EventHandler(this.podzielButton_CheckedChanged);
+            this.podzielButton.Click += new System.EventHandler(this.podzielButton_Click);
             // 
             // arg1
             // 
@@ -95,7 +95,7 @@ namespace Kalkulator_6
             this.arg1.Name = "arg1";
             this.arg1.Size = new System.Drawing.Size(100, 20);
             this.arg1.TabIndex = 4;
-            this.arg1.Leave += new System.EventHandler(this.arg1_TextChanged);
+            this.arg1.Leave += new System.EventHandler(this.arg1_Leave);
             // 
             // arg2
             // 
@@ -103,7 +103,7 @@ namespace Kalkulator_6
             this.arg2.Name = "arg2";
             this.arg2.Size = new System.Drawing.Size(100, 20);
             this.arg2.TabIndex = 5;
-            this.arg2.Leave += new System.EventHandler(this.arg2_TextChanged);
+            this.arg2.Leave += new System.EventHandler(this.arg2_Leave);
             // 
             // label1
             // 

@@ -85,7 +85,7 @@ namespace Kalkulator_6
             wynik.Text = "";
         }
         
-        private void arg1_TextChanged(object sender, EventArgs e)
+        private void arg1_Leave(object sender, EventArgs e)
         {
             Double arg;
             if (String.IsNullOrEmpty(arg1.Text) || !Double.TryParse(arg1.Text, out arg))
@@ -103,7 +103,7 @@ namespace Kalkulator_6
             }
         }
         
-        private void arg2_TextChanged(object sender, EventArgs e)
+        private void arg2_Leave(object sender, EventArgs e)
         {
             Exception ex = null;
             try
@@ -123,22 +123,22 @@ namespace Kalkulator_6
             }
         }
 
-        private void dodajButton_CheckedChanged(object sender, EventArgs e)
+        private void dodajButton_Click(object sender, EventArgs e)
         {
             dzialanie = '+';
         }
 
-        private void odejmijButton_CheckedChanged(object sender, EventArgs e)
+        private void odejmijButton_Click(object sender, EventArgs e)
         {
             dzialanie = '-';
         }
 
-        private void pomnozButton_CheckedChanged(object sender, EventArgs e)
+        private void pomnozButton_Click(object sender, EventArgs e)
         {
             dzialanie = '*';
         }
 
-        private void podzielButton_CheckedChanged(object sender, EventArgs e)
+        private void podzielButton_Click(object sender, EventArgs e)
         {
             dzialanie = '/';
         }

@@ -105,16 +105,14 @@ namespace Kalkulator_6
         
         private void arg2_Leave(object sender, EventArgs e)
         {
-            Exception ex = null;
             try
             {
                 Double arg = Double.Parse(arg2.Text);
                 this.kalkulator.kalkulator.arg2 = arg;
                 this.pobrano2 = true;
             }
-            catch (Exception e_)
+            catch (Exception ex)
             {
-                ex = e_;
                 DialogResult dr= MessageBox.Show(this, "Brak argumentu 2.", "Blad wejscia:" + ex,
                     MessageBoxButtons.RetryCancel, MessageBoxIcon.Stop);
                 if (dr == DialogResult.Retry)
